@@ -140,8 +140,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dgSaleBillResult.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.dgSaleBillResult.BackgroundColor = System.Drawing.SystemColors.Window;
             this.dgSaleBillResult.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dgSaleBillResult.CaptionBackColor = System.Drawing.Color.FromArgb(((System.Byte)(142)), ((System.Byte)(187)), ((System.Byte)(242)));
-            this.dgSaleBillResult.CaptionFont = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+            this.dgSaleBillResult.CaptionBackColor = System.Drawing.Color.FromArgb(142, 187, 242);
+            this.dgSaleBillResult.CaptionFont = new System.Drawing.Font("SimSun", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 134);
             this.dgSaleBillResult.CaptionForeColor = System.Drawing.Color.White;
             this.dgSaleBillResult.CaptionText = "销售单列表";
             this.dgSaleBillResult.DataMember = "";
@@ -303,7 +303,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // tbCustomerNoEnd
             // 
             this.tbCustomerNoEnd.BackColor = System.Drawing.SystemColors.Control;
-            this.tbCustomerNoEnd.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+            this.tbCustomerNoEnd.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.tbCustomerNoEnd.Location = new System.Drawing.Point(316, 8);
             this.tbCustomerNoEnd.Name = "tbCustomerNoEnd";
             this.tbCustomerNoEnd.ReadOnly = false;
@@ -331,7 +331,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // tbCustomerNo
             // 
             this.tbCustomerNo.BackColor = System.Drawing.SystemColors.Control;
-            this.tbCustomerNo.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+            this.tbCustomerNo.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.tbCustomerNo.Location = new System.Drawing.Point(92, 8);
             this.tbCustomerNo.Name = "tbCustomerNo";
             this.tbCustomerNo.ReadOnly = false;
@@ -437,7 +437,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.CancelButton = this.btnEmpty;
             this.ClientSize = new System.Drawing.Size(716, 602);
             this.Controls.Add(this.ikPanel1);
-            this.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(134)));
+            this.Font = new System.Drawing.Font("SimSun", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "FrmSaleContract";
             this.ShowInTaskbar = false;
